@@ -1,0 +1,7 @@
+public interface IPracownik
+{
+    string Nazwa { get; set; }
+
+    decimal Pensja { get; set; }
+
+}

@@ -1,0 +1,6 @@
+public class StrażakBase : IPracownik
+{
+    public virtual string Nazwa { get; set; }
+
+    public virtual decimal Pensja { get; set; }
+}

@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+
+public class DowódcaDrużyny : Strażak
+{
+    public virtual IEnumerable<Strażak> Strażak { get; set; }
+
+}
